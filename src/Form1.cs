@@ -7,11 +7,13 @@ namespace WindowsApplication1
 	public partial class Form1
 	{
 		/// <summary>
-		/// Each call appends exactly one item to each of the three lists, which keeps them aligned
-		/// by index.
+		/// Each call with a numeric price appends exactly one item to each of the three lists, which
+		/// keeps them aligned by index. A price that is not a number adds nothing.
 		/// </summary>
 		private void Button1_Click(object sender, EventArgs e)
 		{
+			if (!Information.IsNumeric(txtprix.Text))
+				return;
 			listnom.Items.Add(txtnom.Text);
 			if (RadioButton1.Checked) {
 				listzone.Items.Add("A");
@@ -42,15 +44,15 @@ namespace WindowsApplication1
 
 		private void Button3_Click_1(object sender, EventArgs e)
 		{
-			float i = 0;
+			float i = -1;
 			int a = (listnom.Items.Count - 1);
 			for (int j = 0; j <= a; j++) {
 				if (Operators.ConditionalCompareObjectEqual(listnom.Items[j], "Tulip", false))
 					i = j;
 			}
-			// When several names equal "Tulip" the last index wins. When none does, i stays 0 and
-			// the first row's zone is shown. An empty list makes the index lookup throw.
-			txttz.Text = Conversions.ToString(listzone.Items[(int)Math.Round(i)]);
+			// When several names equal "Tulip" the last index wins. When none does, i stays -1 and
+			// the zone is left empty.
+			txttz.Text = i < 0 ? "" : Conversions.ToString(listzone.Items[(int)Math.Round(i)]);
 		}
 
 		private void Button4_Click(object sender, EventArgs e)
@@ -80,16 +82,16 @@ namespace WindowsApplication1
 
 		private void Button6_Click(object sender, EventArgs e)
 		{
-			float i = 0;
+			float i = -1;
 			int a = (listnom.Items.Count - 1);
 			for (int j = 0; j <= a; j++) {
 				if (Operators.ConditionalCompareObjectEqual(listnom.Items[j], txtf.Text, false))
 					i = j;
 			}
-			// The same last-match and zero-fallback rule applies here. Price and zone are read at
-			// one index because the three lists are kept parallel.
-			txtc.Text = Conversions.ToString(listprix.Items[(int)Math.Round(i)]);
-			txtzd.Text = Conversions.ToString(listzone.Items[(int)Math.Round(i)]);
+			// The same last-match and empty-when-not-found rule applies here. Price and zone are read
+			// at one index because the three lists are kept parallel.
+			txtc.Text = i < 0 ? "" : Conversions.ToString(listprix.Items[(int)Math.Round(i)]);
+			txtzd.Text = i < 0 ? "" : Conversions.ToString(listzone.Items[(int)Math.Round(i)]);
 		}
 
 		private void Button7_Click(object sender, EventArgs e)

@@ -94,12 +94,6 @@ namespace WindowsApplication1
 		}
 
 		[Fact]
-		public void TulipOnEmptyListThrows()
-		{
-			Assert.Throws<ArgumentOutOfRangeException>(() => Click("Button3"));
-		}
-
-		[Fact]
 		public void SommeAndMoyenneOfPricesWithZeroAndNaNWhenEmpty()
 		{
 			Click("Button4");
@@ -108,6 +102,7 @@ namespace WindowsApplication1
 			Add("Rose", "RadioButton1", "12.5");
 			Add("Lys", "RadioButton2", "25");
 			Add("Iris", "RadioButton3", "30");
+			Add("Lys", "RadioButton1", "abc");
 			Click("Button4");
 			Assert.Equal("67.5", Text("txts"));
 			Assert.Equal("22.5", Text("txtm"));
@@ -137,16 +132,16 @@ namespace WindowsApplication1
 		}
 
 		[Fact]
-		public void NameNotFoundFallsBackToFirstRow()
+		public void NameNotFoundShowsNothingAlsoOnEmptyList()
 		{
+			Click("Button3");
+			Click("Button6");
 			Add("Rose", "RadioButton1", "10");
 			Add("Lys", "RadioButton2", "15");
 			Click("Button3");
 			form.Controls["txtf"].Text = "Iris";
 			Click("Button6");
-			Assert.Equal("A", Text("txttz"));
-			Assert.Equal("10", Text("txtc"));
-			Assert.Equal("A", Text("txtzd"));
+			Assert.Equal("", Text("txttz") + Text("txtc") + Text("txtzd"));
 		}
 
 		[Fact]
