@@ -88,11 +88,11 @@ namespace WindowsApplication1
 			this.Label12 = new System.Windows.Forms.Label();
 			this.Label11 = new System.Windows.Forms.Label();
 			Button3 = new System.Windows.Forms.Button();
-			Button3.Click += new System.EventHandler(this.Button3_Click_1);
+			Button3.Click += new System.EventHandler(this.Button3_Click);
 			this.txttz = new System.Windows.Forms.TextBox();
 			this.Label10 = new System.Windows.Forms.Label();
 			Calculer = new System.Windows.Forms.Button();
-			Calculer.Click += new System.EventHandler(this.Button3_Click);
+			Calculer.Click += new System.EventHandler(this.Calculer_Click);
 			this.txtnbm = new System.Windows.Forms.TextBox();
 			this.Label9 = new System.Windows.Forms.Label();
 			this.txtnb = new System.Windows.Forms.TextBox();

@@ -30,7 +30,7 @@ namespace WindowsApplication1
 			txtnb.Text = Conversions.ToString(listnom.Items.Count);
 		}
 
-		private void Button3_Click(object sender, EventArgs e)
+		private void Calculer_Click(object sender, EventArgs e)
 		{
 			float i = 0;
 			int a = (listnom.Items.Count - 1);
@@ -42,7 +42,7 @@ namespace WindowsApplication1
 			txtnbm.Text = Conversions.ToString(i);
 		}
 
-		private void Button3_Click_1(object sender, EventArgs e)
+		private void Button3_Click(object sender, EventArgs e)
 		{
 			float i = -1;
 			int a = (listnom.Items.Count - 1);
