@@ -33,8 +33,7 @@ namespace WindowsApplication1
 		private void Calculer_Click(object sender, EventArgs e)
 		{
 			float i = 0;
-			int a = (listnom.Items.Count - 1);
-			for (int j = 0; j <= a; j++) {
+			for (int j = 0; j < listnom.Items.Count; j++) {
 				// The comparison is case-sensitive, so "b" is not counted.
 				if (Operators.ConditionalCompareObjectEqual(listzone.Items[j], "B", false))
 					i += 1;
@@ -45,8 +44,7 @@ namespace WindowsApplication1
 		private void Button3_Click(object sender, EventArgs e)
 		{
 			float i = -1;
-			int a = (listnom.Items.Count - 1);
-			for (int j = 0; j <= a; j++) {
+			for (int j = 0; j < listnom.Items.Count; j++) {
 				if (Operators.ConditionalCompareObjectEqual(listnom.Items[j], "Tulip", false))
 					i = j;
 			}
@@ -58,8 +56,7 @@ namespace WindowsApplication1
 		private void Button4_Click(object sender, EventArgs e)
 		{
 			float i = 0;
-			int a = (listprix.Items.Count - 1);
-			for (int j = 0; j <= a; j++) {
+			for (int j = 0; j < listprix.Items.Count; j++) {
 				// Prices are stored as text and converted numerically by late binding. For
 				// example, 0 + "12.5" gives 12.5.
 				i = Conversions.ToSingle(Operators.AddObject(i, listprix.Items[j]));
@@ -72,8 +69,7 @@ namespace WindowsApplication1
 		private void Button5_Click(object sender, EventArgs e)
 		{
 			float i = 0;
-			int a = (listnom.Items.Count - 1);
-			for (int j = 0; j <= a; j++) {
+			for (int j = 0; j < listnom.Items.Count; j++) {
 				if (Operators.ConditionalCompareObjectGreater(listprix.Items[j], 20, false))
 					i += 1;
 			}
@@ -83,8 +79,7 @@ namespace WindowsApplication1
 		private void Button6_Click(object sender, EventArgs e)
 		{
 			float i = -1;
-			int a = (listnom.Items.Count - 1);
-			for (int j = 0; j <= a; j++) {
+			for (int j = 0; j < listnom.Items.Count; j++) {
 				if (Operators.ConditionalCompareObjectEqual(listnom.Items[j], txtf.Text, false))
 					i = j;
 			}
