@@ -43,14 +43,14 @@ namespace WindowsApplication1
 
 		private void Button3_Click(object sender, EventArgs e)
 		{
-			float i = -1;
+			int i = -1;
 			for (int j = 0; j < listnom.Items.Count; j++) {
 				if (Operators.ConditionalCompareObjectEqual(listnom.Items[j], "Tulip", false))
 					i = j;
 			}
 			// When several names equal "Tulip" the last index wins. When none does, i stays -1 and
 			// the zone is left empty.
-			txttz.Text = i < 0 ? "" : Conversions.ToString(listzone.Items[(int)Math.Round(i)]);
+			txttz.Text = i < 0 ? "" : Conversions.ToString(listzone.Items[i]);
 		}
 
 		private void Button4_Click(object sender, EventArgs e)
@@ -78,15 +78,15 @@ namespace WindowsApplication1
 
 		private void Button6_Click(object sender, EventArgs e)
 		{
-			float i = -1;
+			int i = -1;
 			for (int j = 0; j < listnom.Items.Count; j++) {
 				if (Operators.ConditionalCompareObjectEqual(listnom.Items[j], txtf.Text, false))
 					i = j;
 			}
 			// The same last-match and empty-when-not-found rule applies here. Price and zone are read
 			// at one index because the three lists are kept parallel.
-			txtc.Text = i < 0 ? "" : Conversions.ToString(listprix.Items[(int)Math.Round(i)]);
-			txtzd.Text = i < 0 ? "" : Conversions.ToString(listzone.Items[(int)Math.Round(i)]);
+			txtc.Text = i < 0 ? "" : Conversions.ToString(listprix.Items[i]);
+			txtzd.Text = i < 0 ? "" : Conversions.ToString(listzone.Items[i]);
 		}
 
 		private void Button7_Click(object sender, EventArgs e)
