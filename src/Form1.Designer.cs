@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.Drawing;
@@ -16,9 +15,8 @@ namespace WindowsApplication1
 		System.ComponentModel.IContainer components;
 
 		[DebuggerNonUserCode()]
-		public Form1() : base()
+		public Form1()
 		{
-			__ENCAddToList(this);
 			InitializeComponent();
 		}
 
@@ -33,30 +31,6 @@ namespace WindowsApplication1
 			}
 			finally {
 				base.Dispose(disposing);
-			}
-		}
-
-		private static List<WeakReference> __ENCList = new List<WeakReference>();
-		[DebuggerNonUserCode()]
-		private static void __ENCAddToList(object value)
-		{
-			lock (__ENCList) {
-				if (__ENCList.Count == __ENCList.Capacity) {
-					int i = 0;
-					int j = (__ENCList.Count - 1);
-					for (int k = 0; k <= j; k++) {
-						WeakReference wr = __ENCList[k];
-						if (wr.IsAlive) {
-							if (k != i) {
-								__ENCList[i] = __ENCList[k];
-							}
-							i++;
-						}
-					}
-					__ENCList.RemoveRange(i, __ENCList.Count - i);
-					__ENCList.Capacity = __ENCList.Count;
-				}
-				__ENCList.Add(new WeakReference(RuntimeHelpers.GetObjectValue(value)));
 			}
 		}
 
